@@ -33,7 +33,7 @@ namespace AutoMate.Plugins.Terminal.UI.Activities.Terminal
             if ((cmbWaitFor.SelectedIndex == 0 || cmbWaitFor.SelectedIndex == 1) && !Validate(txtText, !string.IsNullOrEmpty(txtText.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingText)) return;
             if (!Validate(cmbSessionName, !string.IsNullOrEmpty(cmbSessionName.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingSessionName)) return;
             // Because of the short-circuit &&, the column is checked only once the row is filled.
-            if ((cmbVariable.SelectedIndex == 2 || cmbVariable.SelectedIndex == 3) && !(Validate(txtCursorRow, !string.IsNullOrEmpty(txtCursorRow.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingRow) && Validate(txtCursorColumn, !string.IsNullOrEmpty(txtCursorColumn.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingCol))) return;
+            if ((cmbWaitFor.SelectedIndex == 2 || cmbWaitFor.SelectedIndex == 3) && !(Validate(txtCursorRow, !string.IsNullOrEmpty(txtCursorRow.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingRow) && Validate(txtCursorColumn, !string.IsNullOrEmpty(txtCursorColumn.Text), AutoMate.Resources.Plugins.Terminal.R.ErrorMissingCol))) return;
 
             StringBuilder msg = new StringBuilder();
             // The message includes the currently selected time unit text.
