@@ -60,10 +60,10 @@ namespace AutoMate.Plugins.Terminal.UI.Activities.Terminal
 				// A default prompt is required only while waiting for the prompt is checked.
 				if (Validate(txtPrompt, !string.IsNullOrEmpty(txtPrompt.Text), R.ErrorMissingDefaultPrompt))
 				{
-					int apiValue;             
+					int waitValue;             
 					// Only a parsed negative number is rejected here; empty or non-numeric wait
 					// text passes this check.
-					if (int.TryParse(txtWait.Text, out apiValue) && apiValue < 0)            
+					if (int.TryParse(txtWait.Text, out waitValue) && waitValue < 0)            
 					{                
 						Validate(txtWait, false, R.ErrorNotValidNumber);            
 						return;
